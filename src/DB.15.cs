@@ -1,7 +1,3 @@
-using Cysharp.Threading.Tasks;
-using Doozy.Engine;
-using Doozy.Engine.UI;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
