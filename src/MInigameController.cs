@@ -230,10 +230,10 @@ public class MInigameController : MonoBehaviour
         Cooking_recipe_Text_Count[0].GetComponent<Words>().WordSet(material_Counts[0] + 1,false);
         Cooking_recipe_Text_0[1].GetComponent<Words>().WordSet(DB.Cooking_word_0[materials[1]],false);
         Cooking_recipe_Text_1[1].GetComponent<Words>().WordSet(DB.Cooking_word_1[materials[1]],false);
-        Cooking_recipe_Text_Count[1].GetComponent<Words>().WordSet(material_Counts[1] + 1,false);
+        Cooking_recipe_Text_Count[1].GetComponent<Words>().WordSet(material_Counts[1] == 999 ? 999 : material_Counts[1] + 1,false);
         Cooking_recipe_Text_0[2].GetComponent<Words>().WordSet(DB.Cooking_word_0[materials[2]],false);
         Cooking_recipe_Text_1[2].GetComponent<Words>().WordSet(DB.Cooking_word_1[materials[2]],false);
-        Cooking_recipe_Text_Count[2].GetComponent<Words>().WordSet(material_Counts[2] + 1,false);
+        Cooking_recipe_Text_Count[2].GetComponent<Words>().WordSet(material_Counts[2] == 999 ? 999 : material_Counts[2] + 1,false);
         MaterialTitle.WordSet(34,false);
     }
     public void oder_setmaterial(int order)
