@@ -210,17 +210,14 @@ public partial class DB :  MonoBehaviour
         TalkData_word_1.Add(25, 1);
         TalkData_word_2.Add(25, 95);
         TalkData_symbols.Add(25, "...");
-        // This face value is "shy " with a trailing space. It is a different string from "shy",
-        // used at line 83, so an exact string match treats them as two faces. Lines 25, 26, 45, 46
-        // and 54 carry the spaced form.
-        TalkData_FacePattern.Add(25, "shy ");
+        TalkData_FacePattern.Add(25, "shy");
         TalkData_situation.Add(25, "room_45");
 
         TalkData_word_0.Add(26, 117);
         TalkData_word_1.Add(26, 999);
         TalkData_word_2.Add(26, 999);
         TalkData_symbols.Add(26, "");
-        TalkData_FacePattern.Add(26, "shy ");
+        TalkData_FacePattern.Add(26, "shy");
         TalkData_situation.Add(26, "room_45");
 
         TalkData_word_0.Add(27, 48);
@@ -353,14 +350,14 @@ public partial class DB :  MonoBehaviour
         TalkData_word_1.Add(45, 1);
         TalkData_word_2.Add(45, 61);
         TalkData_symbols.Add(45, "...");
-        TalkData_FacePattern.Add(45, "shy ");
+        TalkData_FacePattern.Add(45, "shy");
         TalkData_situation.Add(45, "room_20");
 
         TalkData_word_0.Add(46, 57);
         TalkData_word_1.Add(46, 96);
         TalkData_word_2.Add(46, 61);
         TalkData_symbols.Add(46, "...");
-        TalkData_FacePattern.Add(46, "shy ");
+        TalkData_FacePattern.Add(46, "shy");
         TalkData_situation.Add(46, "room_20");
 
         TalkData_word_0.Add(47, 113);
@@ -416,7 +413,7 @@ public partial class DB :  MonoBehaviour
         TalkData_word_1.Add(54, 1);
         TalkData_word_2.Add(54, 95);
         TalkData_symbols.Add(54, "");
-        TalkData_FacePattern.Add(54, "shy ");
+        TalkData_FacePattern.Add(54, "shy");
         TalkData_situation.Add(54, "First_room_23");
 
         TalkData_word_0.Add(55, 117);
