@@ -20,11 +20,11 @@ public class StartTests : GameTest
         Do("click MenuController WordChoiceMode_Call 1", "click MenuController WordChoice_Send");
         Assert.Equal(Script<DB>().SystemMassage[6], TextOf("MenuController.SystemMassage_Text"));
 
-        Do("click MenuController WordCheck 91", "click MenuController WordChoice_Send");
+        Do("click MenuController WordCheck 91", "click MenuController WordChoice_Send", "wait 0.1");
         Assert.Equal(25, Script<RoomController>().TalkIvent_Flag);
         Assert.Equal(1, ES3.Load<System.Collections.Generic.Dictionary<int, int>>("WordChoiceSucsess")[1]);
 
-        Do("click MenuController WordChoiceMode_Call 1", "click MenuController WordCheck 3", "click MenuController WordChoice_Send");
+        Do("click MenuController WordChoiceMode_Call 1", "click MenuController WordCheck 3", "click MenuController WordChoice_Send", "wait 0.1");
         Assert.Equal(26, Script<RoomController>().TalkIvent_Flag);
         Assert.Equal(0, Engine.ErrorCount);
     }

@@ -29,6 +29,7 @@ namespace UnityEngine
         static List<MonoBehaviour> building;
         static string pendingLoad;
         static double fixedTime;
+        static int frameCount;
 
         public static Action<string> Print = Console.WriteLine;
         public static string ActiveScene { get; private set; }
@@ -69,6 +70,7 @@ namespace UnityEngine
         public static void Frame(Action input = null)
         {
             Time += FrameTime;
+            frameCount++;
             foreach (MonoBehaviour b in unstarted.ToList()) Call(b, "Start");
             unstarted.Clear();
             if (input != null) Guard(input);
@@ -81,7 +83,7 @@ namespace UnityEngine
             foreach (MonoBehaviour b in updated.ToList())
                 if (b.gameObject.activeSelf) Call(b, "Update");
             foreach (Coroutine c in coroutines.ToList())
-                if (!c.stopped && c.resumeAt <= Time + 1e-9) Step(c);
+                if (!c.stopped && c.frame < frameCount && c.resumeAt <= Time + 1e-9) Step(c);
             if (pendingLoad != null) LoadScene(pendingLoad);
         }
 
@@ -235,6 +237,8 @@ namespace UnityEngine
                 coroutines.Remove(c);
                 return;
             }
+            // A yield resumes in a later frame, at the first one whose time has reached the wait.
+            c.frame = frameCount;
             c.resumeAt = Time + (c.routine.Current is WaitForSeconds w ? w.seconds : 0);
         }
 
