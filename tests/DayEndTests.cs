@@ -56,6 +56,7 @@ public class DayEndTests : GameTest
         RoomController room = Script<RoomController>();
         Close(1);
         for (int i = 0; i < 18; i++) Do("click RoomController RoomMove_FromObj 0");
+        Do("wait 0.1");
         Assert.True(room.SleepIventFlag);
         Assert.Equal(db.SystemMassage[125], Message);
         // A room move during the sleep event is refused.
