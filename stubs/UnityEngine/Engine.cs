@@ -63,7 +63,16 @@ namespace UnityEngine
             foreach (MonoBehaviour b in born) Call(b, "Start");
         }
 
-        internal static void RequestLoad(string name) => pendingLoad = name;
+        internal static void RequestLoad(string name)
+        {
+            // As Unity does for a scene not in the build: an error in the console, and no load.
+            if (scenes.ContainsKey(name)) pendingLoad = name;
+            else
+            {
+                ErrorCount++;
+                Print("Scene '" + name + "' couldn't be loaded because it has not been added to the build settings or the AssetBundle has not been loaded.");
+            }
+        }
 
         /// <summary>One frame; input (a click) comes first, as the event system handles it in Update.</summary>
         public static void Frame(Action input = null)
