@@ -134,6 +134,7 @@ public class HouseTests : GameTest
         Assert.True(Active("RoomController.knight_obj[0]"));
         Assert.False(Active("RoomController.evening_obj[0]"));
         Moves(6);
+        Do("wait 0.1");
         Assert.Equal(19, Script<UserData>().NowTime);
         Assert.True(room.SleepIventFlag);
         Assert.Equal(db.SystemMassage[125], TextOf("MenuController.SystemMassage_Text"));
@@ -230,13 +231,13 @@ public class HouseTests : GameTest
     public void Narration_lines_close_the_eyes_open_the_door_and_darken_the_room()
     {
         PastTutorial();
-        Do("click RoomController SystemTalkIvent_Call 0 0");
+        Do("click RoomController SystemTalkIvent_Call 0 0", "wait 0.1");
         for (int i = 0; i < 4; i++) Do("click RoomController SystemTalkIvent_Move");
         Do("wait 3");
         Assert.True(Active("EffectController.EyePanel[0]"));
         Assert.True(Get<Image>("EffectController.EyePanel[0]").fillAmount < 0.1f);
 
-        Do("click RoomController SystemTalkIvent_Call 17 0", "click RoomController SystemTalkIvent_Move", "wait 0.1");
+        Do("click RoomController SystemTalkIvent_Call 17 0", "wait 0.1", "click RoomController SystemTalkIvent_Move", "wait 0.1");
         float x = Engine.Find("MInigameController.Room33_Door").transform.localPosition.x;
         Assert.True(x > 80 && x < 100);
         Do("wait 2");
@@ -248,7 +249,7 @@ public class HouseTests : GameTest
         Do("click RoomController SystemTalkIvent_Move", "click RoomController SystemTalkIvent_Move", "wait 0.1");
         Assert.Equal(180 / 255f, Get<Image>("EffectController.RoomBlackOut").color.a);
         Do("click RoomController SystemTalkIvent_Move", "wait 0.1", "click RoomController CloseTalk");
-        Do("click RoomController SystemTalkIvent_Call 33 0", "click RoomController SystemTalkIvent_Move", "click RoomController SystemTalkIvent_Move", "wait 0.1");
+        Do("click RoomController SystemTalkIvent_Call 33 0", "wait 0.1", "click RoomController SystemTalkIvent_Move", "click RoomController SystemTalkIvent_Move", "wait 0.1");
         Assert.False(Active("EffectController.RoomBlackOut"));
         Assert.Equal(0, Engine.ErrorCount);
     }
@@ -393,7 +394,7 @@ public class HouseTests : GameTest
     public void A_message_keeps_its_buttons_until_closed_and_an_unknown_scene_does_not_load()
     {
         PastTutorial();
-        Do("click MenuController SystemMassage_Close", "click RoomController SystemTalkIvent_Call 8 0", "click MenuController SystemMassage_Call 2");
+        Do("click MenuController SystemMassage_Close", "click RoomController SystemTalkIvent_Call 8 0", "wait 0.1", "click MenuController SystemMassage_Call 2");
         Assert.Equal(Script<DB>().SystemMassage[2], TextOf("MenuController.SystemMassage_Text"));
         Assert.True(Active("MenuController.SystemTalkMoveButton"));
         Assert.False(Active("MenuController.SystemMassageCloseButton"));
