@@ -14,14 +14,7 @@ public class DayEndTests : GameTest
     void ContinueOnDay(int lifeDay, int door = 0, int lifeCount = 0)
     {
         NewGame();
-        UserData userData = Script<UserData>();
-        userData.TutorialFinifhFlag = 1;
-        userData.LifeDay = lifeDay;
-        userData.NowDay = lifeDay;
-        userData.LifeCount = lifeCount;
-        userData.Time_SAVE();
-        userData.HideDoor_OpneFlag = door;
-        userData.HideDoor_OpneFlag_SAVE();
+        SaveDay(lifeDay, door, lifeCount);
         Engine.LoadScene("Awake");
         Do("click AwakeController GameStart_continue", "wait 10");
     }

@@ -52,4 +52,17 @@ public abstract class GameTest : IDisposable
         Engine.LoadScene("Awake");
         Do("click AwakeController NewGame_Check", "wait 3");
     }
+
+    /// <summary>Saves the game as past the tutorial on that day, through UserData's own *_SAVE methods.</summary>
+    protected static void SaveDay(int lifeDay, int door = 0, int lifeCount = 0)
+    {
+        UserData userData = Script<UserData>();
+        userData.TutorialFinifhFlag = 1;
+        userData.LifeDay = lifeDay;
+        userData.NowDay = lifeDay;
+        userData.LifeCount = lifeCount;
+        userData.Time_SAVE();
+        userData.HideDoor_OpneFlag = door;
+        userData.HideDoor_OpneFlag_SAVE();
+    }
 }

@@ -13,9 +13,7 @@ public class HouseTests : GameTest
     void PastTutorial()
     {
         NewGame();
-        UserData u = Script<UserData>();
-        u.TutorialFinifhFlag = 1;
-        u.Time_SAVE();
+        SaveDay(0);
         Engine.LoadScene("Main");
         Do("wait 6", "click RoomController CloseTalk");
     }

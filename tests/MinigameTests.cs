@@ -19,13 +19,7 @@ public class MinigameTests : GameTest
 
     void Reload(int lifeDay, int hideDoor)
     {
-        UserData userData = Script<UserData>();
-        userData.TutorialFinifhFlag = 1;
-        userData.LifeDay = lifeDay;
-        userData.NowDay = lifeDay;
-        userData.Time_SAVE();
-        userData.HideDoor_OpneFlag = hideDoor;
-        userData.HideDoor_OpneFlag_SAVE();
+        SaveDay(lifeDay, hideDoor);
         Engine.LoadScene("Main");
         Do("wait 6", "click RoomController CloseTalk", "wait 1");
         while (Script<RoomController>().TalkIvent_Flag != 999) Do("click RoomController SystemTalkIvent_Move");
