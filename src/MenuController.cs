@@ -229,9 +229,12 @@ public class MenuController : MonoBehaviour
         }else if(Mode == 3){
             Sucsess = Word == 62;
             Ivent = Sucsess ? 57 : 56;
-        }else if(Mode == 4 || Mode == 5){
-            Sucsess = Mode == 4 ? (Word == 91 || Word == 93) : Word == 51;
-            Ivent = Sucsess ? (Mode == 4 ? 59 : 63) : Word == 75 ? 60 : Word == 59 ? 62 : 61;
+        }else if(Mode == 4){
+            Sucsess = Word == 91 || Word == 93;
+            Ivent = Sucsess ? 59 : Word == 75 ? 60 : Word == 59 ? 62 : 61;
+        }else if(Mode == 5){
+            Sucsess = Word == 51;
+            Ivent = Sucsess ? 63 : Word == 75 ? 60 : Word == 59 ? 62 : 61;
         }else if(Mode == 6){
             Sucsess = Word == 0;
             Ivent = Sucsess ? 69 : Word == 59 ? 68 : 67;

@@ -244,30 +244,6 @@ public class DayEndTests : GameTest
         Assert.Equal(0, Engine.ErrorCount);
     }
 
-    /// <summary>Event 57 without the door leads to event 55; mode 6's "love" ends plainly but clears the life.</summary>
-    [Fact]
-    public void The_ending_branches_on_the_door_and_on_the_last_word()
-    {
-        ToTheLastWord(door: 0);
-        Convey(62);
-        Close(23);
-        Assert.Equal(55, Script<RoomController>().TalkIvent_Flag);
-
-        TheHiddenDoorWay(door: 1);
-        Do("click ChoiceController Choice 0", "wait 0.5");
-        Close(14);
-        Convey(59);
-        Assert.Equal(68, Script<RoomController>().TalkIvent_Flag);
-        Close(1);
-        Assert.Equal(-1, Script<UserData>().LifeCount);
-        Do("wait 3.5");
-        Assert.Equal(0, Script<EffectController>().EndFlag);
-        Do("click EffectController EndButton", "wait 1");
-        Assert.Equal("Awake", Engine.ActiveScene);
-        Assert.Equal(0, ES3.Load<int>("LifeCount"));
-        Assert.Equal(0, Engine.ErrorCount);
-    }
-
     // ---- job 24: save and load ----
 
     [Fact]

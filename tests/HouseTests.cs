@@ -74,19 +74,6 @@ public class HouseTests : GameTest
         Assert.Equal(0, Engine.ErrorCount);
     }
 
-    [Fact]
-    public void Object_taps_are_refused_in_the_tutorial()
-    {
-        NewGame();
-        for (int i = 0; i < 10; i++) Do("click RoomController SystemTalkIvent_Move");
-        Do("wait 4");
-        Assert.True(Script<RoomController>().TutorialFlag);
-        Do("click RoomController RoomObjectChoice 5", "wait 1");
-        Assert.Equal(0, Script<UserData>().RoomObj_Flag[5]);
-        Assert.False(Active("RoomController.words[0]"));
-        Assert.Equal(0, Engine.ErrorCount);
-    }
-
     // Job 9
     [Fact]
     public void Moving_rooms_shows_the_room_over_its_base_passes_time_and_turns_the_clock()

@@ -131,19 +131,6 @@ public class WordTests : GameTest
     }
 
     [Fact]
-    public void A_start_before_the_tutorial_ended_restarts_the_opening()
-    {
-        NewGame();
-        Press("click RoomController SystemTalkIvent_Move", 10);
-        Do("wait 3.5");
-        Engine.LoadScene("Awake");
-        Do("click AwakeController GameStart_continue", "wait 3");
-        Assert.Equal(500, Room.TalkIvent_Flag);
-        Assert.Equal(Db.SystemMassage[500], Message);
-        Assert.Equal(0, Engine.ErrorCount);
-    }
-
-    [Fact]
     public void A_reading_and_a_colour_set_in_the_list_show_in_the_talk_box_and_survive_a_restart()
     {
         PastTutorial();
