@@ -172,9 +172,10 @@ namespace UnityEngine
             return type == typeof(Transform) || type == typeof(RectTransform) ? go.transform : AddComponent(go, type);
         }
 
+        /// <summary>A copy of a GameObject (the only kind the scripts instantiate) under the parent.</summary>
         internal static T Clone<T>(T original, Transform parent) where T : Object
         {
-            GameObject source = original as GameObject ?? ((Component)(Object)original).gameObject;
+            GameObject source = (GameObject)(Object)original;
             GameObject copy = new GameObject(source.name + "(Clone)");
             copy.SetActive(source.activeSelf);
             copy.transform.localPosition = source.transform.localPosition;
@@ -182,8 +183,7 @@ namespace UnityEngine
             copy.transform.SetParent(parent);
             foreach (Component c in source.components)
                 if (!(c is Transform)) copy.components.Add(c.CopyTo(copy));
-            if (original is GameObject) return (T)(Object)copy;
-            return (T)(Object)copy.components.First(c => c.GetType() == original.GetType());
+            return (T)(Object)copy;
         }
 
         internal static void Destroy(Object obj)
@@ -270,7 +270,7 @@ namespace UnityEngine
         }
 
         /// <summary>Runs a piece of game code; an exception is printed and counted, and the loop goes on.</summary>
-        public static void Guard(Action action)
+        static void Guard(Action action)
         {
             try
             {
