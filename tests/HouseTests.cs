@@ -275,43 +275,21 @@ public class HouseTests : GameTest
         Assert.Equal(0, Engine.ErrorCount);
     }
 
-    /// <summary>Cooking (and the sixth-dish line), option 1 lines, the newspapers, sets 3 and 4 refused while Theo sits, the plant.</summary>
+    /// <summary>Set 3's option 1 line, and set 3 refused while Theo sits (cooking, the newspapers and the plant are MinigameTests').</summary>
     [Fact]
-    public void Everyday_choices_start_cooking_the_newspapers_and_the_plant()
+    public void Everyday_choice_3_speaks_its_line_and_is_refused_while_Theo_sits()
     {
         PastTutorial();
         RoomController room = Script<RoomController>();
         ChoiceController choice = Script<ChoiceController>();
-        Do("click ChoiceController Choice_Call 2", "click ChoiceController Choice 0", "wait 0.5");
-        Assert.Equal(6, room.nowRoom);
-        Assert.Equal(3, room.TalkIvent_Flag);
-        Assert.True(Active("MInigameController.CookingStartButton"));
-        Do("click RoomController CloseTalk", "wait 0.7", "click RoomController CloseTalk");
-        Assert.False(Active("MInigameController.CharactorCanvas"));
-
-        Script<MInigameController>().CoockingCount = 6;
-        Do("click ChoiceController Choice_Call 2");
-        Assert.Equal(220, room.nowTalk);
-        Assert.Equal(999, choice.Chekking_ChoiceNumber);
-        Do("click RoomController CloseTalk", "click ChoiceController Choice_Call 3", "click ChoiceController Choice 1");
+        Do("click ChoiceController Choice_Call 3", "click ChoiceController Choice 1");
         Assert.Equal(15, room.nowTalk);
         Do("click RoomController CloseTalk");
 
-        for (int n = 0; n < 3; n++)
-        {
-            Do("click ChoiceController Choice_Call 9", "click ChoiceController Choice " + n);
-            Assert.Equal(30 + n, room.nowRoom);
-        }
-        Assert.False(Active("ChoiceController.ChoicePanel"));
-
         Do("click ChoiceController Choice_Call 0", "click ChoiceController Choice 0", "wait 2");
-        Do("click ChoiceController Choice_Call 3", "click ChoiceController Choice_Call 4");
+        Do("click ChoiceController Choice_Call 3");
         Assert.Equal(999, choice.Chekking_ChoiceNumber);
         Assert.False(Active("ChoiceController.ChoicePanel"));
-        Do("click RoomController Room2CaractorTap", "click ChoiceController Choice 0", "wait 2", "click RoomController CloseTalk");
-        Do("click ChoiceController Choice_Call 4", "click ChoiceController Choice 0", "wait 0.5");
-        Assert.Equal(9, room.nowRoom);
-        Assert.Equal(7, room.TalkIvent_Flag);
         Assert.Equal(0, Engine.ErrorCount);
     }
 
