@@ -39,7 +39,8 @@ public static class Commands
         return true;
     }
 
-    /// <summary>A button press: the public method of the object's script, with the arguments its onClick gives.</summary>
+    /// <summary>A button press: the public method of the object's script, or of the object itself
+    /// (SetActive), with the arguments its onClick gives.</summary>
     static void Click(string target, string method, string[] args)
     {
         GameObject go = Engine.Find(target);
@@ -48,7 +49,7 @@ public static class Commands
             Engine.Print("? no object " + target);
             return;
         }
-        foreach (Component c in go.GetComponents<Component>())
+        foreach (UnityEngine.Object c in go.GetComponents<Component>().Append<UnityEngine.Object>(go))
         {
             MethodInfo m = c.GetType().GetMethods().FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
             if (m == null) continue;

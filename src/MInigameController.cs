@@ -1294,9 +1294,9 @@ public class MInigameController : MonoBehaviour
     //あ、夢
     public void DreamWordChoice(int num)
     {
-        // Correct choice per dream: 0 needs 1, 1 needs 5, 2 needs 3, 3 needs 0, 4 needs 6; any
-        // other number, or any other dream, shows the wrong-answer message only when a branch
-        // matches.
+        // Correct choice per dream: 0 needs 1, 1 needs 5, 2 needs 3, 3 needs 0, 4 needs 6. Each
+        // dream answers with its own pair of messages, right then wrong: 612/613, 626/627,
+        // 639/640, 648/649 and 663/664; any other dream number shows none.
         if (ChecckingDreamNumber == 0)
         {
             if (num == 1)
@@ -1312,44 +1312,44 @@ public class MInigameController : MonoBehaviour
         {
             if (num == 5)
             {
-                menuController.SystemMassage_Call(612);
+                menuController.SystemMassage_Call(626);
             }
             else
             {
-                menuController.SystemMassage_Call(613);
+                menuController.SystemMassage_Call(627);
             }
         }
         else if (ChecckingDreamNumber == 2)
         {
             if (num == 3)
             {
-                menuController.SystemMassage_Call(612);
+                menuController.SystemMassage_Call(639);
             }
             else
             {
-                menuController.SystemMassage_Call(613);
+                menuController.SystemMassage_Call(640);
             }
         }
         else if (ChecckingDreamNumber == 3)
         {
             if (num == 0)
             {
-                menuController.SystemMassage_Call(612);
+                menuController.SystemMassage_Call(648);
             }
             else
             {
-                menuController.SystemMassage_Call(613);
+                menuController.SystemMassage_Call(649);
             }
         }
         else if (ChecckingDreamNumber == 4)
         {
             if (num == 6)
             {
-                menuController.SystemMassage_Call(612);
+                menuController.SystemMassage_Call(663);
             }
             else
             {
-                menuController.SystemMassage_Call(613);
+                menuController.SystemMassage_Call(664);
             }
         }
         effectController.GuardPanel.SetActive(true);

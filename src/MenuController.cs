@@ -13,6 +13,7 @@ public class MenuController : MonoBehaviour
     [SerializeField] private UserData userData;
     [SerializeField] private RoomController roomController;
     [SerializeField] private ChoiceController choiceController;
+    [SerializeField] private CaractorController caractorController;
 
     public GameObject SystemMassage;
     public GameObject SystemMassageCloseButton;
@@ -171,8 +172,17 @@ public class MenuController : MonoBehaviour
         if(roomController.nowTalk != 999){
             roomController.Talk_calll(roomController.nowTalk);
         }else{
-            roomController.TalkBox.SetActive(false);
-            roomController.ObjctColorReset();
+            roomController.TalkBox_Close();
+        }
+        // The recollection drew Theo standing; put back what the story had set.
+        if(!caractorController.CaractorActiveFlag || roomController.Theo_sit_Flag){
+            caractorController.Charactor_Close();
+        }
+        if(roomController.IventEnding_EndarmTheoFlag){
+            StartCoroutine(caractorController.EndarmTheo_opne(0f));
+        }
+        if(roomController.IventEnding_EndarmBoyleFlag){
+            StartCoroutine(caractorController.EndarmBoyle_opne(0f));
         }
         if(choiceController.Chekking_ChoiceNumber != 999){
             choiceController.ChoiceOpne_WordScene();

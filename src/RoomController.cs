@@ -1562,24 +1562,29 @@ public class RoomController : MonoBehaviour
         }
         else
         {
-            TalkBox.SetActive(false);
-            TalkArea.SetActive(false);
-            ObjctColorReset();
+            TalkBox_Close();
+        }
+    }
+    //会話枠を消す(イベント外、思い出しから戻るときも)
+    public void TalkBox_Close()
+    {
+        TalkBox.SetActive(false);
+        TalkArea.SetActive(false);
+        ObjctColorReset();
 
-            words[0].WordReset();
-            words[1].WordReset();
-            words[2].WordReset();
-            Talk_symbols.SetActive(false);
-            Talk_symbols.GetComponent<Text>().text = "";
-            StartCoroutine(caractorController.CallFacepattern_idel(0));
-            if (Theo_sit_Flag)
-            {
-                caractorController.Charactor_Close();
-            }
-            foreach (GameObject item in Items)
-            {
-                item.SetActive(false);
-            }
+        words[0].WordReset();
+        words[1].WordReset();
+        words[2].WordReset();
+        Talk_symbols.SetActive(false);
+        Talk_symbols.GetComponent<Text>().text = "";
+        StartCoroutine(caractorController.CallFacepattern_idel(0));
+        if (Theo_sit_Flag)
+        {
+            caractorController.Charactor_Close();
+        }
+        foreach (GameObject item in Items)
+        {
+            item.SetActive(false);
         }
     }
 

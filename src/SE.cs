@@ -2,8 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 /// <summary>
-/// Plays one sound effect at a time on the object's AudioSource; each Call…Sound puts its clip on
-/// the source and plays it.
+/// Plays sound effects on the object's AudioSource; each Call…Sound plays its clip over whatever
+/// is already sounding, and SE_Stop stops them all.
 /// </summary>
 public class SE : MonoBehaviour
 {
@@ -39,8 +39,7 @@ public class SE : MonoBehaviour
     }
 
     private void Call(AudioClip clip){
-        audioSource.clip = clip;
-        audioSource.Play();
+        audioSource.PlayOneShot(clip);
     }
 
     public void CallTapSound() { Call(SE_Tap); }

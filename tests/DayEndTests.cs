@@ -68,6 +68,11 @@ public class DayEndTests : GameTest
         Do("wait 7.5");
         Assert.Equal(90, room.nowRoom);
         Assert.Equal(db.SystemMassage[600], Message);
+        // Theo is not in the dream: a recollection shows him, and closing it hides him again.
+        Do("click MenuController WordScene_Opne 1", "wait 1");
+        Assert.True(Active("CaractorController.Charactor"));
+        Do("click MenuController WordScene_Close", "wait 1");
+        Assert.False(Active("CaractorController.Charactor"));
         MoveThrough(600);
         Do("wait 2");
         Assert.True(Active("MInigameController.DreamWordPanel"));
@@ -85,39 +90,45 @@ public class DayEndTests : GameTest
         Assert.Equal(0, Engine.ErrorCount);
     }
 
-    /// <summary>Night n (LifeDay n+1) dreams in room 90+n, system talk 600+n, its word, its right answer.</summary>
+    /// <summary>Night n (LifeDay n+1) dreams in room 90+n, system talk 600+n, its word; its right and a wrong word
+    /// each get that dream's own answer. Played twice: right words, then wrong ones.</summary>
     [Fact]
-    public void Each_night_dreams_its_own_dream_and_its_right_word_is_told_apart()
+    public void Each_night_dreams_its_own_dream_and_answers_its_own_words()
     {
-        ContinueOnDay(0);
-        Close(1);
-        DB db = Script<DB>();
-        UserData userData = Script<UserData>();
         int[] dreamWord = { 61, 99, 95, 63, 51 };
         int[] rightChoice = { 1, 5, 3, 0, 6 };
         int[] morningTalk = { 9, 34, 35, 36, 37 };
-        for (int night = 0; night < 5; night++)
+        // Each dream's message for the right word; the next one is for a wrong word.
+        int[] answers = { 612, 626, 639, 648, 663 };
+        foreach (bool right in new[] { true, false })
         {
-            Do("click RoomController Sleep true", "wait 7.5");
-            Assert.Equal(night + 1, userData.LifeDay);
-            Assert.Equal(90 + night, Script<RoomController>().nowRoom);
-            Assert.Equal(db.SystemMassage[int.Parse(db.SystemTalk[600 + night].Split(',')[0])], Message);
-            MoveThrough(600 + night);
-            Do("wait 2");
-            Assert.Equal(db.word[dreamWord[night]], TextOf("MInigameController.DreamWord.WordText"));
-            Do("click MInigameController DreamWordChoice " + rightChoice[night]);
-            Assert.Equal(db.SystemMassage[612], Message);
-            Do("wait 7.5");
-            Assert.Equal("DAY  " + (night + 2), TextOf("EffectController.DayEffect_Text"));
-            Assert.Equal(5 - night, Enumerable.Range(0, 7).Count(i => Active("EffectController.DayEffect_Life[" + i + "]")));
-            // The morning: talk event 22, then the day's own system talk.
-            Do("wait 2");
+            ContinueOnDay(0);
             Close(1);
-            Assert.Equal(morningTalk[night], Script<RoomController>().TalkIvent_Flag);
-            MoveThrough(morningTalk[night]);
+            DB db = Script<DB>();
+            UserData userData = Script<UserData>();
+            for (int night = 0; night < 5; night++)
+            {
+                Do("click RoomController Sleep true", "wait 7.5");
+                Assert.Equal(night + 1, userData.LifeDay);
+                Assert.Equal(90 + night, Script<RoomController>().nowRoom);
+                Assert.Equal(db.SystemMassage[int.Parse(db.SystemTalk[600 + night].Split(',')[0])], Message);
+                MoveThrough(600 + night);
+                Do("wait 2");
+                Assert.Equal(db.word[dreamWord[night]], TextOf("MInigameController.DreamWord.WordText"));
+                Do("click MInigameController DreamWordChoice " + (right ? rightChoice[night] : (rightChoice[night] + 1) % 7));
+                Assert.Equal(db.SystemMassage[answers[night] + (right ? 0 : 1)], Message);
+                Do("wait 7.5");
+                Assert.Equal("DAY  " + (night + 2), TextOf("EffectController.DayEffect_Text"));
+                Assert.Equal(5 - night, Enumerable.Range(0, 7).Count(i => Active("EffectController.DayEffect_Life[" + i + "]")));
+                // The morning: talk event 22, then the day's own system talk.
+                Do("wait 2");
+                Close(1);
+                Assert.Equal(morningTalk[night], Script<RoomController>().TalkIvent_Flag);
+                MoveThrough(morningTalk[night]);
+            }
+            // Day 6 begins under a partial blackout.
+            Assert.Equal(100f / 255, Get<Image>("EffectController.BlackOut").color.a, 3);
         }
-        // Day 6 begins under a partial blackout.
-        Assert.Equal(100f / 255, Get<Image>("EffectController.BlackOut").color.a, 3);
         Assert.Equal(0, Engine.ErrorCount);
     }
 
@@ -204,7 +215,12 @@ public class DayEndTests : GameTest
     {
         TheHiddenDoorWay(door: 2);
         Do("click ChoiceController Choice 0", "wait 0.5");
-        Close(14);
+        Close(7);
+        // A recollection during event 64, once closed, gives back the arms without the body.
+        Do("click MenuController WordScene_Opne 1", "wait 1", "click MenuController WordScene_Close", "wait 1");
+        Assert.True(Active("CaractorController.EndarmTheo[0]") && Active("CaractorController.EndarmBoyle"));
+        Assert.False(Active("CaractorController.Body_MorningTalk"));
+        Close(7);
         Convey(0);
         Close(9);
         Do("wait 3.5");
@@ -250,13 +266,13 @@ public class DayEndTests : GameTest
     public void Quitting_and_continuing_keeps_words_readings_colours_flags_diary_door_language_and_day()
     {
         Engine.LoadScene("Awake");
-        Do("set AwakeController.LanguageDropDown 1", "click AwakeController LanguageSet");
+        Do("set AwakeController.LanguageDropDown 1");
         ContinueOnDay(2);
         Close(1);
         MoveThrough(34);
         Do("click RoomController RoomObjectChoice 1", "wait 1", "click RoomController CloseTalk",
             "click MenuController WordList_Opne",
-            "set MenuController.WordLists[0].RubiText lamp", "click MenuController.WordLists[0] WordRubi_SAVE",
+            "set MenuController.WordLists[0].input lamp",
             "click MenuController.WordLists[0] ChengeColor_Opne", "click MenuController ChengeColor 3",
             "click MenuController WordList_Close",
             "click MInigameController Diary_Opne", "set MInigameController.Diary_Textbox_0 day three",

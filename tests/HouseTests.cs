@@ -244,7 +244,7 @@ public class HouseTests : GameTest
     public void A_choice_shows_its_options_in_the_chosen_language_and_Theo_sits_and_stands_saved()
     {
         Engine.LoadScene("Awake");
-        Do("set AwakeController.LanguageDropDown 3", "click AwakeController LanguageSet", "click AwakeController NewGame_Check", "wait 3");
+        Do("set AwakeController.LanguageDropDown 3", "click AwakeController NewGame_Check", "wait 3");
         UserData u = Script<UserData>();
         u.TutorialFinifhFlag = 1;
         u.Time_SAVE();

@@ -55,12 +55,14 @@ public class MinigameTests : GameTest
         Assert.False(Active("MenuController.BackRoomMoveIcon"));
         Assert.Equal(3, Script<RoomController>().TalkIvent_Flag);
         Do("click RoomController CloseTalk", "click RoomController CloseTalk");
-        Assert.False(Active("MInigameController.CharactorCanvas"));
+        // One canvas that RoomController, CaractorController and MInigameController all name.
+        Assert.False(Active("RoomController.CharactorCanvas"));
 
         Recipe(2);
         Assert.Equal(Script<DB>().word[4], TextOf("MInigameController.Cooking_recipe_Text_Count[0].WordText"));
         Add(2, 2, 2, 3, 3, 3, 9, 9, 9, 10);
         Assert.Equal(0, Cook());
+        Assert.True(Active("RoomController.CharactorCanvas"));
         Assert.True(Active("MenuController.BackRoomMoveIcon"));
         for (int i = 0; i < 6; i++) Do("click RoomController CloseTalk");
         Assert.Equal(2, Script<RoomController>().nowRoom);
@@ -352,10 +354,11 @@ public class MinigameTests : GameTest
             TextOf("MInigameController.Password_roles[2]"), TextOf("MInigameController.Password_roles[3]"), TextOf("MInigameController.Password_roles[4]")));
         Do("click MInigameController Password_go");
         Assert.Equal(3, Script<RoomController>().nowRoom);
-        Assert.True(Active("MInigameController.GuardPanel"));
+        Do("wait 0.1");
+        Assert.True(Active("EffectController.GuardPanel"));
         Assert.Equal(1, ES3.Load<int>("HideDoor_OpneFlag"));
-        Do("wait 4.1");
-        Assert.False(Active("MInigameController.GuardPanel"));
+        Do("wait 4");
+        Assert.False(Active("EffectController.GuardPanel"));
         Assert.Equal(30, Script<RoomController>().TalkIvent_Flag);
         Do("wait 4");
         Assert.True(Engine.Find("MInigameController.Room4_shelf").transform.localPosition.x >= 230.5f);
@@ -422,7 +425,7 @@ public class MinigameTests : GameTest
         Do("click RoomController RoomMove_FromObj 1", "wait 0.1");
         Assert.Equal(13, Script<UserData>().NowTime);
         Assert.Equal(14, Script<RoomController>().TalkIvent_Flag);
-        Assert.Same(se.SE_Knock, se.GetComponent<AudioSource>().clip);
+        Assert.Contains(se.SE_Knock, se.GetComponent<AudioSource>().oneShots);
         Assert.False(bgm.GetComponent<AudioSource>().isPlaying);
         Do("wait 2");
         Assert.Same(bgm.BGM_horror, bgm.GetComponent<AudioSource>().clip);

@@ -20,6 +20,9 @@ public class SoundFaceTests : GameTest
 
     static AudioSource Source(string name) => Get<AudioSource>(name);
 
+    /// <summary>The sound effect played last, null once they were stopped.</summary>
+    static AudioClip LastSound => Source("SE").oneShots.LastOrDefault();
+
     static string State(string animatorObject) => Get<Animator>(animatorObject).state;
 
     [Fact]
@@ -97,35 +100,37 @@ public class SoundFaceTests : GameTest
         Assert.Equal(0, Engine.ErrorCount);
     }
 
-    /// <summary>Each Call…Sound plays its own clip; CallWaitSound plays the named one after its wait, or stops.</summary>
+    /// <summary>Sounds play over each other: a talk line's message and tap both sound. Each Call…Sound plays its own
+    /// clip; CallWaitSound plays the named one after its wait, or stops.</summary>
     [Fact]
     public void Sounds_play_their_clips_and_wait_sounds_after_their_wait()
     {
         ContinueDayThree();
         SE se = Script<SE>();
+        Do("click SE SE_Stop", "click RoomController TalkIvent_Call_FromObj 11", "wait 0.1");
+        Assert.Equal(new[] { se.SE_Message, se.SE_Tap }, Source("SE").oneShots);
+
         Do("click RoomController VisitIvent_Call");
-        Assert.Same(se.SE_Knock, Source("SE").clip);
+        Assert.Same(se.SE_Knock, LastSound);
         Do("click SE SE_Stop", "wait 1.4");
-        Assert.False(Source("SE").isPlaying);
+        Assert.Null(LastSound);
         Do("wait 0.2");
-        Assert.True(Source("SE").isPlaying);
-        Assert.Same(se.SE_Knock, Source("SE").clip);
+        Assert.Same(se.SE_Knock, LastSound);
         Do("wait 3");
 
         foreach (var method in typeof(SE).GetMethods().Where(m => m.Name.StartsWith("Call") && m.Name.EndsWith("Sound") && m.GetParameters().Length == 0))
         {
             Do("click SE " + method.Name);
             string clip = method.Name == "CallSlideDoorSoundSound" ? "SE_SlideDoor" : "SE_" + method.Name.Substring(4, method.Name.Length - 9);
-            Assert.Equal("SE." + clip, Source("SE").clip.name);
+            Assert.Equal("SE." + clip, LastSound.name);
         }
 
         Do("click SE CallWaitSound CallKnockSound 1", "click SE CallWaitSound CallGongSound 0", "wait 0.5");
-        Assert.Same(se.SE_Chin, Source("SE").clip);
+        Assert.Same(se.SE_Chin, LastSound);
         Do("wait 0.6");
-        Assert.Same(se.SE_Knock, Source("SE").clip);
-        Assert.True(Source("SE").isPlaying);
+        Assert.Same(se.SE_Knock, LastSound);
         Do("click SE CallWaitSound SE_Stop 0.5", "wait 0.6");
-        Assert.False(Source("SE").isPlaying);
+        Assert.Null(LastSound);
         Assert.Equal(0, Engine.ErrorCount);
     }
 
@@ -221,7 +226,7 @@ public class SoundFaceTests : GameTest
         Do("wait 0.6");
         Assert.True(Active("CaractorController.EndarmTheo[0]"));
         Assert.False(Active("CaractorController.Body_MorningTalk"));
-        Assert.Same(Script<SE>().SE_Hund, Source("SE").clip);
+        Assert.Same(Script<SE>().SE_Hund, LastSound);
         Assert.Equal(0, Engine.ErrorCount);
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -64,7 +65,14 @@ public class TitleTests : GameTest
         Assert.Equal("Awake", Engine.ActiveScene);
         Assert.Equal(Script<DB>().SystemMassage[8], TextOf("AwakeController.NewGamePopUp_Text"));
 
-        Do("click AwakeController GameStart_new", "wait 1.5");
+        // The cancel button hides the popup itself; the title and the save stay as they were.
+        string save = File.ReadAllText(Path.Combine(Dir, "SaveFile.es3"));
+        Do("click AwakeController.NewGamePopUp SetActive False", "wait 3");
+        Assert.False(Active("AwakeController.NewGamePopUp"));
+        Assert.Equal("Awake", Engine.ActiveScene);
+        Assert.Equal(save, File.ReadAllText(Path.Combine(Dir, "SaveFile.es3")));
+
+        Do("click AwakeController NewGame_Check", "click AwakeController GameStart_new", "wait 1.5");
         Assert.Equal("Awake", Engine.ActiveScene);
         Assert.False(Active("AwakeController.NewGamePopUp"));
         float black = Get<Image>("AwakeController.BlackOutPanel").color.a;
@@ -122,7 +130,7 @@ public class TitleTests : GameTest
         var texts = new HashSet<string>();
         for (int n = 0; n < 12; n++)
         {
-            Do("set AwakeController.LanguageDropDown " + n, "click AwakeController LanguageSet");
+            Do("set AwakeController.LanguageDropDown " + n);
             texts.Add(db.SystemMassage[8]);
             texts.Add(db.Choice_Text_0[0]);
         }
@@ -141,27 +149,37 @@ public class TitleTests : GameTest
     public void A_language_number_without_a_table_keeps_the_loaded_one()
     {
         Engine.LoadScene("Awake");
-        Do("set AwakeController.LanguageDropDown 3", "click AwakeController LanguageSet");
+        Do("set AwakeController.LanguageDropDown 3");
         string japanese = Script<DB>().SystemMassage[8];
-        Do("set AwakeController.LanguageDropDown 12", "click AwakeController LanguageSet");
+        Do("set AwakeController.LanguageDropDown 12");
         Assert.Equal(japanese, Script<DB>().SystemMassage[8]);
         Assert.Equal(0, Engine.ErrorCount);
     }
 
+    /// <summary>The sliders' change events carry their values to the sounds, at each launch and as they move.</summary>
     [Fact]
     public void Volume_sliders_start_at_their_defaults_set_the_sounds_and_are_restored()
     {
         Engine.LoadScene("Awake");
+        Engine.Frame();
         Assert.Equal(1f, Get<Slider>("Setting.SESlider").value);
         Assert.Equal(0.5f, Get<Slider>("Setting.BGMSlider").value);
+        Assert.Equal(1f, Get<AudioSource>("SE").volume);
+        Assert.Equal(0.5f, Get<AudioSource>("BGM").volume);
 
-        Do("set Setting.SESlider 0.3", "click Setting SliderSE", "set Setting.BGMSlider 0.8", "click Setting SliderBGM", "wait 0.1");
+        Do("set Setting.SESlider 0.3", "set Setting.BGMSlider 0.8", "wait 0.1");
         Assert.Equal(0.3f, Get<AudioSource>("SE").volume);
         Assert.Equal(0.8f, Get<AudioSource>("BGM").volume);
 
-        Engine.LoadScene("Awake");
-        Assert.Equal(0.3f, Get<Slider>("Setting.SESlider").value);
-        Assert.Equal(0.8f, Get<Slider>("Setting.BGMSlider").value);
+        foreach (string scene in new[] { "Awake", "Main" })
+        {
+            Engine.LoadScene(scene);
+            Engine.Frame();
+            Assert.Equal(0.3f, Get<Slider>("Setting.SESlider").value);
+            Assert.Equal(0.8f, Get<Slider>("Setting.BGMSlider").value);
+            Assert.Equal(0.3f, Get<AudioSource>("SE").volume);
+            Assert.Equal(0.8f, Get<AudioSource>("BGM").volume);
+        }
         Assert.Equal(0, Engine.ErrorCount);
     }
 }

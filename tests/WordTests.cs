@@ -136,8 +136,7 @@ public class WordTests : GameTest
         PastTutorial();
         Do("click RoomController RoomObjectChoice 9", "wait 1", "click MenuController WordList_Opne");
         Assert.Equal(Db.word[1], TextOf("MenuController.WordLists[1].WordText"));
-        Do("set MenuController.WordLists[1].RubiText door", "click MenuController.WordLists[1] WordRubi_SAVE",
-            "click MenuController.WordLists[1] ChengeColor_Opne");
+        Do("set MenuController.WordLists[1].input door", "click MenuController.WordLists[1] ChengeColor_Opne");
         Assert.Equal(Db.SystemMassage[0], Message);
         Do("click MenuController ChengeColor 2");
         Assert.Equal("MenuController.WordLists[1].FlameColors[2]", Get<Image>("MenuController.WordLists[1].Flame").sprite.name);
@@ -171,10 +170,11 @@ public class WordTests : GameTest
         Assert.False(Active("MenuController.WordLists[116]"));
 
         string before = ES3.Load<Dictionary<int, string>>("Word_Rubi")[0];
-        Do("set MenuController.WordLists[0].RubiText Theo", "click MenuController.WordLists[0] WordRubi_SAVE");
+        Do("set MenuController.WordLists[0].input Teo");
+        Assert.Equal("Teo", TextOf("MenuController.WordLists[0].RubiText"));
         Assert.Equal(before, ES3.Load<Dictionary<int, string>>("Word_Rubi")[0]);
         Do("click MenuController WordList_Close");
-        Assert.Equal("Theo", ES3.Load<Dictionary<int, string>>("Word_Rubi")[0]);
+        Assert.Equal("Teo", ES3.Load<Dictionary<int, string>>("Word_Rubi")[0]);
         Assert.False(Active("MenuController.WordListPanel"));
         Assert.Equal(0, Engine.ErrorCount);
     }
@@ -217,6 +217,14 @@ public class WordTests : GameTest
         Assert.Equal(Db.word[Db.TalkData_word_0[35]], TextOf("RoomController.words[0].WordText"));
         Assert.True(Active("RoomController.RoomList[9]"));
         Assert.False(Active("RoomController.RoomList[0]"));
+
+        // The recollection draws Theo standing; closing it leaves only the seated Theo.
+        Do("click MenuController WordList_Close", "click ChoiceController Choice_Call 0", "click ChoiceController Choice 0", "wait 1.3",
+            "click MenuController WordList_Opne", "click MenuController.WordLists[1] WordScreen_Opne", "wait 1");
+        Assert.True(Active("CaractorController.Charactor"));
+        Do("click MenuController WordScene_Close", "wait 1");
+        Assert.True(Active("CaractorController.Room2_Charactor"));
+        Assert.False(Active("CaractorController.Charactor"));
         Assert.Equal(0, Engine.ErrorCount);
     }
 
@@ -233,7 +241,7 @@ public class WordTests : GameTest
         Assert.Equal(Db.word[103], TextOf("RoomController.words[0].WordText"));
         Do("click MenuController WordScene_Close", "wait 0.6");
         Assert.True(Active("RoomController.RoomList[26]"));
-        Assert.False(Active("RoomController.TalkBox"));
+        Assert.False(Active("RoomController.TalkBox") || Active("RoomController.TalkArea") || Active("RoomController.words[0]"));
 
         Do("click MenuController.WordLists[" + Row(62) + "] WordScreen_Opne", "wait 1");
         Assert.False(Menu.wordScene_Flag);

@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine: the loop. Scenes are registered by name with their scripts, one
-// object each; loading one builds those objects, fills their serialized fields as the scene file
-// would, and runs Awake and Start. A frame advances game time by a fixed step, runs FixedUpdate,
-// Update and the coroutines whose wait is over, then any scene load asked for. Exceptions are
-// printed and counted, as Unity's console shows them, and the loop goes on.
+// object each; loading one builds those objects, fills their serialized fields and makes the
+// scene's joins as the scene file would, and runs Awake and Start. A frame advances game time by a
+// fixed step, runs FixedUpdate, Update and the coroutines whose wait is over, then any scene load
+// asked for. Exceptions are printed and counted, as Unity's console shows them, and the loop goes on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,8 +20,10 @@ namespace UnityEngine
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static readonly Dictionary<string, Type[]> scenes = new Dictionary<string, Type[]>();
+        static readonly Dictionary<string, Action> joins = new Dictionary<string, Action>();
         static readonly HashSet<Type> scriptTypes = new HashSet<Type>();
         static Dictionary<Type, Component> sceneScripts = new Dictionary<Type, Component>();
+        static Dictionary<string, GameObject> sharedObjects = new Dictionary<string, GameObject>();
         static List<GameObject> objects = new List<GameObject>();
         static List<MonoBehaviour> updated = new List<MonoBehaviour>();
         static List<MonoBehaviour> unstarted = new List<MonoBehaviour>();
@@ -37,13 +39,15 @@ namespace UnityEngine
         public static int ErrorCount { get; set; }
         public static IEnumerable<GameObject> Objects => objects.Where(o => !o.destroyed);
 
-        public static void RegisterScene(string name, params Type[] scripts)
+        /// <summary>A scene's scripts, and what joins them as the scene file does (UI change events), run before Awake.</summary>
+        public static void RegisterScene(string name, Action join, params Type[] scripts)
         {
             scenes[name] = scripts;
+            joins[name] = join;
             scriptTypes.UnionWith(scripts);
         }
 
-        /// <summary>Builds the scene at once: its objects, their fields, then Awake on all, then Start on all.</summary>
+        /// <summary>Builds the scene at once: its objects, their fields, its joins, then Awake on all, then Start on all.</summary>
         public static void LoadScene(string name)
         {
             pendingLoad = null;
@@ -52,12 +56,14 @@ namespace UnityEngine
             unstarted = new List<MonoBehaviour>();
             coroutines = new List<Coroutine>();
             sceneScripts = new Dictionary<Type, Component>();
+            sharedObjects = new Dictionary<string, GameObject>();
             ActiveScene = name;
             building = new List<MonoBehaviour>();
             foreach (Type type in scenes[name])
                 sceneScripts[type] = Attach(new GameObject(type.Name), type);
             foreach (Component script in sceneScripts.Values.ToList())
                 Fill(script);
+            joins[name]?.Invoke();
             List<MonoBehaviour> born = building;
             building = null;
             foreach (MonoBehaviour b in born) Call(b, "Awake");
@@ -147,6 +153,12 @@ namespace UnityEngine
                     Array array = Array.CreateInstance(type.GetElementType(), ArrayLength);
                     for (int i = 0; i < ArrayLength; i++) array.SetValue(Make(type.GetElementType(), name + "[" + i + "]"), i);
                     f.SetValue(owner, array);
+                }
+                else if (type == typeof(GameObject) && sceneScripts.ContainsValue(owner))
+                {
+                    // The scene holds one object that several of its scripts name alike.
+                    if (!sharedObjects.TryGetValue(f.Name, out GameObject shared)) sharedObjects[f.Name] = shared = new GameObject(name);
+                    f.SetValue(owner, shared);
                 }
                 else if (Fillable(type))
                 {

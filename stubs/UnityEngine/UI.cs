@@ -1,5 +1,7 @@
 // Stand-in for the Unity engine: the UI components and scene loading. They hold what they are given;
 // nothing is drawn.
+using UnityEngine.Events;
+
 namespace UnityEngine.UI
 {
     public class Text : Behaviour
@@ -24,17 +26,64 @@ namespace UnityEngine.UI
 
     public class Slider : Behaviour
     {
-        public float value;
+        float current;
+        public readonly UnityEvent<float> onValueChanged = new UnityEvent<float>();
+
+        public float value
+        {
+            get => current;
+            set => onValueChanged.Change(ref current, value);
+        }
     }
 
+    /// <summary>Shows its text in its textComponent, then tells the listeners.</summary>
     public class InputField : Behaviour
     {
-        public string text = "";
+        string current = "";
+        public Text textComponent;
+        public readonly UnityEvent<string> onValueChanged = new UnityEvent<string>();
+
+        public string text
+        {
+            get => current;
+            set
+            {
+                if (textComponent != null) textComponent.text = value;
+                onValueChanged.Change(ref current, value);
+            }
+        }
     }
 
     public class Dropdown : Behaviour
     {
-        public int value;
+        int current;
+        public readonly UnityEvent<int> onValueChanged = new UnityEvent<int>();
+
+        public int value
+        {
+            get => current;
+            set => onValueChanged.Change(ref current, value);
+        }
+    }
+}
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction<T0>(T0 arg0);
+
+    /// <summary>A UI change event: its listeners are called when the value changes, not when it is set again.</summary>
+    public class UnityEvent<T0>
+    {
+        event UnityAction<T0> listeners;
+
+        public void AddListener(UnityAction<T0> call) => listeners += call;
+
+        internal void Change(ref T0 field, T0 value)
+        {
+            if (System.Collections.Generic.EqualityComparer<T0>.Default.Equals(field, value)) return;
+            field = value;
+            listeners?.Invoke(value);
+        }
     }
 }
 

@@ -163,9 +163,17 @@ namespace UnityEngine
         public float volume = 1;
         public AudioClip clip;
         public bool isPlaying { get; private set; }
+        /// <summary>The clips given to PlayOneShot since the last Stop, each playing over the others.</summary>
+        public readonly List<AudioClip> oneShots = new List<AudioClip>();
 
         public void Play() => isPlaying = clip != null;
-        public void Stop() => isPlaying = false;
+        public void PlayOneShot(AudioClip clip) => oneShots.Add(clip);
+
+        public void Stop()
+        {
+            isPlaying = false;
+            oneShots.Clear();
+        }
     }
 
     public class Animator : Behaviour
