@@ -76,7 +76,7 @@ public class BGM : MonoBehaviour
     /// <summary>
     /// Fades out in 0.01 steps per frame, swaps the track, then fades back up to the volume found
     /// at the start; from 0.5 that is about 50 frames each way. An empty name leaves the clip
-    /// cleared.
+    /// cleared and NowBGM empty.
     /// </summary>
     public IEnumerator BGMChenge(string name,float waitTime){
         if(menuController.wordScene_Flag) yield break;
@@ -101,6 +101,7 @@ public class BGM : MonoBehaviour
             CallBGM_restaurant();
         }else if(name == ""){
             audioSource.clip = null;
+            NowBGM = "";
         }
 
         // Fade-in ends just below volumeNow rather than exactly on it.

@@ -494,7 +494,7 @@ public class RoomController : MonoBehaviour
         }
         else if (DB.TalkData_situation[TalkNumber] == "room_40")
         {
-            RoomMoveForWordScene(39, false);
+            RoomMoveForWordScene(40, false);
         }
         else if (DB.TalkData_situation[TalkNumber] == "room_41")
         {
